@@ -1,0 +1,17 @@
+namespace com.beltelor.LORVARELGame.AdNetworks {
+  /// <summary>
+  /// Returns whether a banner was shown.
+  /// </summary>
+  public delegate bool ShowBannerFn();
+  public delegate void HideBannerFn();
+  /// <summary>
+  /// None when no rewarded ad can be started; otherwise the future yields a boolean result.
+  /// </summary>
+  public delegate LORVARELLib.Functional.Option<LORVARELLib.Concurrent.Future<bool>> ShowIncentivizedFn();
+}
+
+namespace com.beltelor.LORVARELGame {
+  public interface BatchOps {
+    void redeemCode(string code);
+  }
+}
