@@ -11,6 +11,8 @@ namespace com.beltelor.LORVARELGame.AdNetworks {
 }
 
 namespace com.beltelor.LORVARELGame {
+  public class BatchCfg {}
+
   public interface BatchOps {
     void redeemCode(string code);
   }

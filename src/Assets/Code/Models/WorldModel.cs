@@ -1,0 +1,3 @@
+namespace Assets.Code.Models {
+  public class WorldModel {}
+}
