@@ -1,3 +1,6 @@
+using com.beltelor.LORVARELLib.Concurrent;
+using com.beltelor.LORVARELLib.Functional;
+
 namespace com.beltelor.LORVARELGame.AdNetworks {
   /// <summary>
   /// Returns whether a banner was shown.
@@ -7,7 +10,7 @@ namespace com.beltelor.LORVARELGame.AdNetworks {
   /// <summary>
   /// None when no rewarded ad can be started; otherwise the future yields a boolean result.
   /// </summary>
-  public delegate LORVARELLib.Functional.Option<LORVARELLib.Concurrent.Future<bool>> ShowIncentivizedFn();
+  public delegate Option<Future<bool>> ShowIncentivizedFn();
 }
 
 namespace com.beltelor.LORVARELGame {
